@@ -248,6 +248,67 @@ namespace TrafficContextUpdater.Melmetix {
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://web.traffic.melmetix.no/")]
+    public class tripInformation : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private tripInformationEntry[] stopsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("entry", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public tripInformationEntry[] stops {
+            get {
+                return this.stopsField;
+            }
+            set {
+                this.stopsField = value;
+                this.RaisePropertyChanged("stops");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://web.traffic.melmetix.no/")]
+    public class Exception : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string messageField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+                this.RaisePropertyChanged("message");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -295,7 +356,211 @@ namespace TrafficContextUpdater.Melmetix {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface MelmetixTrafficWeb {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllAsSiri", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllAsSiriRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllAsSiriResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllAsSiriResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllTripsForNextHoursWithStartDate", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllTripsForNextHoursWithStartDateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long arg1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int arg2;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllTripsForNextHoursWithStartDateResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllTripsForNextHoursWithStartDateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllTripsForStopForNextHoursWithStartDateAsText", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllTripsForStopForNextHoursWithStartDateAsTextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long arg2;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int arg3;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllTripsForStopForNextHoursWithStartDateAsTextResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllTripsForStopForNextHoursWithStartDateAsTextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllStaticMapObjects", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllStaticMapObjectsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllStaticMapObjectsResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllStaticMapObjectsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllStaticMapObjectsAsText", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllStaticMapObjectsAsTextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllStaticMapObjectsAsTextResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllStaticMapObjectsAsTextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllVesselDataAsText", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllVesselDataAsTextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllVesselDataAsTextResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllVesselDataAsTextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllTripsForNextHoursWithStartDateAsText", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllTripsForNextHoursWithStartDateAsTextRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string user;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long startDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int hours;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllTripsForNextHoursWithStartDateAsTextResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllTripsForNextHoursWithStartDateAsTextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllVesselData", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllVesselDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAllVesselDataResponse", WrapperNamespace="http://web.traffic.melmetix.no/", IsWrapped=true)]
+    public class getAllVesselDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://web.traffic.melmetix.no/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface MelmetixTrafficWebWsdl {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://web.traffic.melmetix.no/MelmetixTrafficWeb/getAllAsSiriRequest", ReplyAction="http://web.traffic.melmetix.no/MelmetixTrafficWeb/getAllAsSiriResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://web.traffic.melmetix.no/MelmetixTrafficWeb/getAllAsSiri/Fault/Exception", Name="Exception", Namespace="http://web.traffic.melmetix.no/")]
@@ -437,6 +702,7 @@ namespace TrafficContextUpdater.Melmetix {
         public MelmetixTrafficWebClient() {
         }
         
+#if NETFRAMEWORK
         public MelmetixTrafficWebClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -448,6 +714,7 @@ namespace TrafficContextUpdater.Melmetix {
         public MelmetixTrafficWebClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public MelmetixTrafficWebClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
