@@ -71,12 +71,10 @@ public static class Program
         return operation switch
         {
             "getAllTripsForNextHoursWithStartDateAsText" => Trips(data, (long)args[1], (int)args[2], null),
-            "getAllTripsForNextHoursWithStartDate" => Base64(Trips(data, (long)args[1], (int)args[2], null)),
+            "getAllTripsForNextHoursWithStartDate" or "getAllStaticMapObjects" or "getAllVesselData" => Base64(Call(data, operation + "AsText", args)),
             "getAllTripsForStopForNextHoursWithStartDateAsText" => Trips(data, (long)args[2], (int)args[3], (string)args[1]),
             "getAllStaticMapObjectsAsText" => Lines(data, "bay", "id", "type", "area", "latitude", "longitude"),
-            "getAllStaticMapObjects" => Base64(Lines(data, "bay", "id", "type", "area", "latitude", "longitude")),
             "getAllVesselDataAsText" => Lines(data, "vessel", "name", "mmsi", "latitude", "longitude"),
-            "getAllVesselData" => Base64(Lines(data, "vessel", "name", "mmsi", "latitude", "longitude")),
             "getAllAsSiri" => AllAsSiri(data),
             _ => throw new ServiceFault("Exception", "no operation " + operation),
         };
